@@ -13,9 +13,9 @@ namespace Correio.Api.Models.Logs_Models
 
         public string PrettyPrint()
         {
-            string logging = (Environment.NewLine);
+            string novaLinha = Environment.NewLine;
 
-            return "Ano civil anterior: " + AnoAnterior + logging +
+            return "Ano civil anterior: " + AnoAnterior + novaLinha +
                 "Novo ano civil: " + Ano;
         }
 

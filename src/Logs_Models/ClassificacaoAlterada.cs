@@ -12,8 +12,8 @@ namespace Correio.Api.Models.Logs_Models
 
         public string PrettyPrint()
         {
-            string logging = (Environment.NewLine);
-            return "Designação anterior: " + DesignacaoAnterior + logging +
+            string novaLinha = Environment.NewLine;
+            return "Designação anterior: " + DesignacaoAnterior + novaLinha +
                 "Designação atual: " + DesignacaoAtual;
         }
 

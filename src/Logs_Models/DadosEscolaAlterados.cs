@@ -25,19 +25,18 @@ namespace Correio.Api.Models.Logs_Models
         /// </summary>
         public string PrettyPrint()
         {
-            string logging = null;
-            logging = (Environment.NewLine);
+            string novaLinha = Environment.NewLine;
 
-            return "Telefone: " + Telefone + logging +
-                "Telefone anterior: " + Telefone_anterior + logging +
-                "Fax: " + Fax + logging +
-                "Fax anterior: " + Fax_anterior + logging +
-                "Email: " + Email + logging +
-                "Email anterior: " + Email_anterior + logging +
-                "Morada: " + Morada + logging +
-                "Morada anterior: " + Morada_anterior + logging +
-                "Nome: " + Nome + logging +
-                "Nome anterior: " + Nome_anterior + logging;
+            return "Telefone: " + Telefone + novaLinha +
+                "Telefone anterior: " + Telefone_anterior + novaLinha +
+                "Fax: " + Fax + novaLinha +
+                "Fax anterior: " + Fax_anterior + novaLinha +
+                "Email: " + Email + novaLinha +
+                "Email anterior: " + Email_anterior + novaLinha +
+                "Morada: " + Morada + novaLinha +
+                "Morada anterior: " + Morada_anterior + novaLinha +
+                "Nome: " + Nome + novaLinha +
+                "Nome anterior: " + Nome_anterior + novaLinha;
         }
 
         /// <summary>

@@ -40,40 +40,40 @@ namespace Correio.Api.Models.Logs_Models
         {
             string Anteriores = null;
             string Atuais = null;
-            string logging = (Environment.NewLine);
+            string novaLinha = Environment.NewLine;
             // Builds one line per contact, for example "Nome Responsável: Ana Cargo: Diretora".
             foreach (var item in Responsaveis)
             {
-                Atuais += "Nome Responsável: " + item.Nome + " Cargo: " + item.Observacao + logging;
+                Atuais += "Nome Responsável: " + item.Nome + " Cargo: " + item.Observacao + novaLinha;
             }
             foreach (var item in Responsaveis_anteriores)
             {
-                Anteriores += "Nome Responsável: " + item.Nome + " Cargo: " + item.Observacao + logging;
+                Anteriores += "Nome Responsável: " + item.Nome + " Cargo: " + item.Observacao + novaLinha;
             }
 
             // Fields alternate between current and previous values. Unlike the other entity
             // entries, there is no trailing newline.
-            return "Designação: " + Designacao + logging +
-                "Designação anterior: " + Designacao_anterior + logging +
-                "Morada: " + Morada + logging +
-                "Morada anterior: " + Morada_anterior + logging +
-                "Telefone: " + Telefone + logging +
-                "Telefone anterior: " + Telefone_anterior + logging +
-                "Telemovel: " + Telemovel + logging +
-                "Telemovel anterior: " + Telemovel_anterior + logging +
-                "Email: " + Email + logging +
-                "Email anterior: " + Email_anterior + logging +
-                "Fax: " + Fax + logging +
-                "Fax anterior: " + Fax_anterior + logging +
-                "NIF: " + NIF + logging +
-                "NIF anterior: " + NIF_anterior + logging +
-                "Código Postal(CP): " + CodigoPostal + logging +
-                "Código Postal(CP) anterior: " + CodigoPostal_anterior + logging +
-                "Localidade CP: " + CodigoPostalLocalidade + logging +
-                "Localidade CP anterior: " + CodigoPostalLocalidade_anterior + logging +
-                "Responsáveis: " + logging + Atuais +
-                "Responsáveis anteriores: " + logging + Anteriores +
-                "Tratamento: " + Tratamento + logging +
+            return "Designação: " + Designacao + novaLinha +
+                "Designação anterior: " + Designacao_anterior + novaLinha +
+                "Morada: " + Morada + novaLinha +
+                "Morada anterior: " + Morada_anterior + novaLinha +
+                "Telefone: " + Telefone + novaLinha +
+                "Telefone anterior: " + Telefone_anterior + novaLinha +
+                "Telemovel: " + Telemovel + novaLinha +
+                "Telemovel anterior: " + Telemovel_anterior + novaLinha +
+                "Email: " + Email + novaLinha +
+                "Email anterior: " + Email_anterior + novaLinha +
+                "Fax: " + Fax + novaLinha +
+                "Fax anterior: " + Fax_anterior + novaLinha +
+                "NIF: " + NIF + novaLinha +
+                "NIF anterior: " + NIF_anterior + novaLinha +
+                "Código Postal(CP): " + CodigoPostal + novaLinha +
+                "Código Postal(CP) anterior: " + CodigoPostal_anterior + novaLinha +
+                "Localidade CP: " + CodigoPostalLocalidade + novaLinha +
+                "Localidade CP anterior: " + CodigoPostalLocalidade_anterior + novaLinha +
+                "Responsáveis: " + novaLinha + Atuais +
+                "Responsáveis anteriores: " + novaLinha + Anteriores +
+                "Tratamento: " + Tratamento + novaLinha +
                 "Tratamento anterior: " + Tratamento_anterior;
         }
 

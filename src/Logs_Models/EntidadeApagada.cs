@@ -20,14 +20,14 @@ namespace Correio.Api.Models.Logs_Models
         /// </summary>
         public string PrettyPrint()
         {
-            string logging = (Environment.NewLine);
+            string novaLinha = Environment.NewLine;
 
-            return "Designação: " + Designacao + logging +
-                "Morada: " + Morada + logging +
-                "Telefone: " + Telefone + logging +
-                "Telemóvel: " + Telemovel + logging +
-                "Email: " + Email + logging +
-                "Fax: " + Fax + logging;
+            return "Designação: " + Designacao + novaLinha +
+                "Morada: " + Morada + novaLinha +
+                "Telefone: " + Telefone + novaLinha +
+                "Telemóvel: " + Telemovel + novaLinha +
+                "Email: " + Email + novaLinha +
+                "Fax: " + Fax + novaLinha;
         }
 
         public string Accao

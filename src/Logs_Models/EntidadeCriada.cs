@@ -28,23 +28,23 @@ namespace Correio.Api.Models.Logs_Models
         public string PrettyPrint()
         {
             string Responsaveis1 = null;
-            string logging = (Environment.NewLine);
+            string novaLinha = Environment.NewLine;
             foreach (var item in Responsaveis)
             {
-                Responsaveis1 += "Nome Responsável: " + item.Nome + " Cargo: " + item.Observacao + logging;
+                Responsaveis1 += "Nome Responsável: " + item.Nome + " Cargo: " + item.Observacao + novaLinha;
             }
 
-            return "Designação: " + Designacao + logging +
-                "Morada: " + Morada + logging +
-                "Telefone: " + Telefone + logging +
-                "Telemóvel: " + Telemovel + logging +
-                "Email: " + Email + logging +
-                "Fax: " + Fax + logging +
-                "NIF: " + NIF + logging +
-                "Código Postal(CP): " + CodigoPostal + logging +
-                "Localidade CP: " + CodigoPostalLocalidade + logging +
+            return "Designação: " + Designacao + novaLinha +
+                "Morada: " + Morada + novaLinha +
+                "Telefone: " + Telefone + novaLinha +
+                "Telemóvel: " + Telemovel + novaLinha +
+                "Email: " + Email + novaLinha +
+                "Fax: " + Fax + novaLinha +
+                "NIF: " + NIF + novaLinha +
+                "Código Postal(CP): " + CodigoPostal + novaLinha +
+                "Localidade CP: " + CodigoPostalLocalidade + novaLinha +
                 Responsaveis1 +
-                "Tratamento: " + Tratamento + logging;
+                "Tratamento: " + Tratamento + novaLinha;
         }
 
         /// <summary>

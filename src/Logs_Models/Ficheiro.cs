@@ -17,10 +17,10 @@ namespace Correio.Api.Models.Logs_Models
         /// </summary>
         public string PrettyPrint()
         {
-            string logging = (Environment.NewLine);
+            string novaLinha = Environment.NewLine;
 
-            return "Registo associado(núm./ano): " + Numero + "/" + AnoCivil + logging +
-                "Tipo registo associado: " + TipoCorrespondencia + logging +
+            return "Registo associado(núm./ano): " + Numero + "/" + AnoCivil + novaLinha +
+                "Tipo registo associado: " + TipoCorrespondencia + novaLinha +
                  "Nome Ficheiro: " + OriginalName;
         }
 
@@ -46,10 +46,10 @@ namespace Correio.Api.Models.Logs_Models
         /// </summary>
         public string PrettyPrint()
         {
-            string logging = (Environment.NewLine);
+            string novaLinha = Environment.NewLine;
 
-            return "Registo associado(núm./ano): " + Numero + "/" + AnoCivil + logging +
-                "Tipo registo associado :" + TipoCorrespondencia + logging +
+            return "Registo associado(núm./ano): " + Numero + "/" + AnoCivil + novaLinha +
+                "Tipo registo associado :" + TipoCorrespondencia + novaLinha +
                 "Nome Ficheiro:" + OriginalName;
         }
 

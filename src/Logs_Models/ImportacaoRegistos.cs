@@ -24,15 +24,15 @@ namespace Correio.Api.Models.Logs_Models
         /// </summary>
         public string PrettyPrint()
         {
-            string logging = (Environment.NewLine);
+            string novaLinha = Environment.NewLine;
 
-            return "Registo: " + Numero + "/" + AnoCivil + logging +
-                "Tipo registo: " + TipoCorrespondencia + logging +
-            "Classificação: " + ClassificacaoID + logging +
-            "Entidade: " + EntidadeID + logging +
-                "Tipo: " + TipoID + logging +
-                "Data criação registo: " + Data + logging +
-                "Assunto: " + Assunto + logging;
+            return "Registo: " + Numero + "/" + AnoCivil + novaLinha +
+                "Tipo registo: " + TipoCorrespondencia + novaLinha +
+            "Classificação: " + ClassificacaoID + novaLinha +
+            "Entidade: " + EntidadeID + novaLinha +
+                "Tipo: " + TipoID + novaLinha +
+                "Data criação registo: " + Data + novaLinha +
+                "Assunto: " + Assunto + novaLinha;
         }
 
         /// <summary>

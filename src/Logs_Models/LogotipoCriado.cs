@@ -12,9 +12,9 @@ namespace Correio.Api.Models.Logs_Models
 
         public string PrettyPrint()
         {
-            string logging = (Environment.NewLine);
+            string novaLinha = Environment.NewLine;
 
-            return "Logótipo: " + Logotipo + logging +
+            return "Logótipo: " + Logotipo + novaLinha +
                 "Logótipo anterior: " + Logotipo_anterior;
         }
 

@@ -17,11 +17,11 @@ namespace Correio.Api.Models.Logs_Models
         /// </summary>
         public string PrettyPrint()
         {
-            string logging = (Environment.NewLine);
+            string novaLinha = Environment.NewLine;
 
-            return "Registo associado(núm./ano): " + Numero + "/" + AnoCivil + logging +
-                "Tipo registo associado: " + TipoCorrespondencia + logging +
-                "Nome ofício: " + Nome + logging +
+            return "Registo associado(núm./ano): " + Numero + "/" + AnoCivil + novaLinha +
+                "Tipo registo associado: " + TipoCorrespondencia + novaLinha +
+                "Nome ofício: " + Nome + novaLinha +
                 "Assunto ofício: " + Assunto;
         }
 

@@ -12,9 +12,9 @@ namespace Correio.Api.Models.Logs_Models
 
         public string PrettyPrint()
         {
-            string logging = (Environment.NewLine);
+            string novaLinha = Environment.NewLine;
 
-            return "Rodapé: " + Rodape + logging +
+            return "Rodapé: " + Rodape + novaLinha +
                 "Rodapé anterior: " + Rodape_anterior;
         }
 
