@@ -23,8 +23,7 @@ namespace Correio.Api.Models
         }
         public string[] ExportToArray()
         {
-            var x = new string[] {Nome, Observacao};
-            return x;
+            return new string[] {Nome, Observacao};
         }
 
 
