@@ -181,16 +181,16 @@ namespace Correio.Api.Models
         public string[] ExportToArray()
         {
             string importante = Importante ? "Sim" : "Não";
-            string resposta = Aguardaresposta ? "Sim" : "Não";
+            string aguardaResposta = Aguardaresposta ? "Sim" : "Não";
             string confidencial = Confidencial ? "Sim" : "Não";
-            string designacao = ClassificacaoID == null ? "" : ClassificacaoID.Designacao;
-            string designacao1 = EntidadeID == null ? "" : EntidadeID.Designacao;
-            string designacao2 = TipoID == null ? "" : TipoID.Designacao;
+            string classificacao = ClassificacaoID == null ? "" : ClassificacaoID.Designacao;
+            string entidade = EntidadeID == null ? "" : EntidadeID.Designacao;
+            string tipo = TipoID == null ? "" : TipoID.Designacao;
  
             // Data fills two cells. For 5 March at 14:07 they read "05-03-2024" and "14:07". The
             // other dates use the culture's default format.
-            return new string[] { (TipoCorrespondencia ?? ""), (Numero ?? ""), Data.ToString("dd-MM-yyyy"), Data.ToString("HH:mm"), (Referencia ?? ""), (Assunto ?? ""), designacao, designacao1, designacao2,
-                 importante, resposta, confidencial , AnoCivil.ToString(), (Resposta ?? ""), (RespostaNumeroSaida ?? ""), DataLimiteResposta.ToString(), DataVossaResposta.ToString(), (VossaResposta ?? ""), (NossaResposta ?? "") };
+            return new string[] { (TipoCorrespondencia ?? ""), (Numero ?? ""), Data.ToString("dd-MM-yyyy"), Data.ToString("HH:mm"), (Referencia ?? ""), (Assunto ?? ""), classificacao, entidade, tipo,
+                 importante, aguardaResposta, confidencial , AnoCivil.ToString(), (Resposta ?? ""), (RespostaNumeroSaida ?? ""), DataLimiteResposta.ToString(), DataVossaResposta.ToString(), (VossaResposta ?? ""), (NossaResposta ?? "") };
         }
 
         /// <summary>

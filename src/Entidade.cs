@@ -67,14 +67,14 @@ namespace Correio.Api.Models
         /// </summary>
         public string[] ExportToArray()
         {
-            var x = new[] {Designacao, Morada, CodigoPostal, CodigoPostalLocalidade,
+            var valores = new[] {Designacao, Morada, CodigoPostal, CodigoPostalLocalidade,
             Email, NIF, Telefone, Telemovel, Fax, Tratamento};
             foreach (var item in Responsaveis)
             {
-                x = x.Concat(item.ExportToArray()).ToArray();
+                valores = valores.Concat(item.ExportToArray()).ToArray();
 
             }
-            return x;
+            return valores;
         }
     }
 }

@@ -27,11 +27,11 @@ namespace Correio.Api.Models.Logs_Models
         /// </summary>
         public string PrettyPrint()
         {
-            string Responsaveis1 = null;
+            string linhasResponsaveis = null;
             string novaLinha = Environment.NewLine;
             foreach (var item in Responsaveis)
             {
-                Responsaveis1 += "Nome Responsável: " + item.Nome + " Cargo: " + item.Observacao + novaLinha;
+                linhasResponsaveis += "Nome Responsável: " + item.Nome + " Cargo: " + item.Observacao + novaLinha;
             }
 
             return "Designação: " + Designacao + novaLinha +
@@ -43,7 +43,7 @@ namespace Correio.Api.Models.Logs_Models
                 "NIF: " + NIF + novaLinha +
                 "Código Postal(CP): " + CodigoPostal + novaLinha +
                 "Localidade CP: " + CodigoPostalLocalidade + novaLinha +
-                Responsaveis1 +
+                linhasResponsaveis +
                 "Tratamento: " + Tratamento + novaLinha;
         }
 
